@@ -1,0 +1,28 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class AdMob : MonoBehaviour {
+
+    private BannerView bannerView;
+
+	// Use this for initialization
+	void Start () {
+        // Requested once at start; nothing in this class reloads or destroys the banner.
+        RequestBanner();
+	}
+
+    //Banner表示の命令
+    private void RequestBanner()
+    {
+        string adUnitId = "ca-app-pub-0000000000000000/0000000000";
+
+        //BannerViewの作成
+        BannerView bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
+
+        // 広告リクエストを作成
+        AdRequest request = new AdRequest.Builder().Build();
+
+        // 作成したBannerViewを画面上に読み込む
+        bannerView.LoadAd(request);
+    }
+}

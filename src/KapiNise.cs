@@ -1,0 +1,68 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Same three-state buttons and 0, 2, 0, 1 combination as KapiButton, but a match only writes a log
+/// message. Nothing is shown or hidden and no second clip plays.
+/// </summary>
+public class KapiNise : MonoBehaviour {
+    public AudioClip se;
+
+    // 色の定数
+    public const int Color_O = 0;
+    public const int Color_T = 1;
+    public const int Color_Th = 2;
+
+    // ゲームオブジェクト
+    public GameObject[] buttonLamp = new GameObject[4];
+
+    // スプライト
+    public Sprite[] buttonPicture = new Sprite[3];
+
+    // 色
+    private int[] buttonColor = new int[4];
+
+    // Use this for initialization
+    void Start ()
+    {
+        buttonColor[0] = 0;
+        buttonColor[1] = 0;
+        buttonColor[2] = 0;
+        buttonColor[3] = 0;    
+    }
+
+    public void PushButtonLamp1(){
+        ChangeButtonColor(0);
+        GetComponent<AudioSource>().PlayOneShot(se);
+    }
+    public void PushButtonLamp2(){
+        ChangeButtonColor(1);
+        GetComponent<AudioSource>().PlayOneShot(se);
+      }
+    public void PushButtonLamp3(){
+        ChangeButtonColor(2);
+        GetComponent<AudioSource>().PlayOneShot(se);
+      }
+    public void PushButtonLamp4(){
+        ChangeButtonColor(3);
+        GetComponent<AudioSource>().PlayOneShot(se);
+      }
+
+    /// <summary>
+    /// Wraps 2 back to 0, so buttonPicture must hold three sprites.
+    /// </summary>
+    private void ChangeButtonColor(int buttonNo){
+        buttonColor[buttonNo]++;
+        if(buttonColor[buttonNo] > 2){
+            buttonColor[buttonNo] = 0;
+        }
+        
+        buttonLamp[buttonNo].GetComponent<Image>().sprite = buttonPicture[buttonColor[buttonNo]];
+        
+        if(buttonColor[0] == 0 && buttonColor[1] == 2 && buttonColor[2] == 0 && buttonColor[3] == 1){
+          Debug.Log("true");
+        
+        }
+        
+    }
+}
