@@ -52,8 +52,6 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
 
-        public Transform transform => gameObject.transform;
-
         public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
@@ -158,7 +156,7 @@ namespace UnityEngine
         static readonly List<Pending> invokes = new List<Pending>();
         static readonly List<(string key, string line)> changes = new List<(string, string)>();
 
-        public static double time => frame / 60.0;
+        static double time => frame / 60.0;
 
         public static IReadOnlyList<MonoBehaviour> Scripts => scripts;
 
