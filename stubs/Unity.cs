@@ -26,7 +26,6 @@ namespace UnityEngine
 
         public void SetActive(bool value)
         {
-            if (activeSelf == value) return;
             activeSelf = value;
             Engine.Report(name + " active", name + (value ? " shown" : " hidden"));
         }
