@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 
 /// <summary>
-/// The start: loads the scene, then reads commands, one a line, and prints what each changed.
+/// The start: loads the scene, then reads commands, one a line, and prints what each did.
 /// </summary>
 public static class Program
 {
