@@ -7,9 +7,14 @@ public class AdMob : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-        // Requested once at start; nothing in this class reloads or destroys the banner.
+        // Requested once at start, and destroyed with this object.
         RequestBanner();
 	}
+
+    void OnDestroy()
+    {
+        if (bannerView != null) bannerView.Destroy();
+    }
 
     //Banner表示の命令
     private void RequestBanner()
@@ -17,7 +22,7 @@ public class AdMob : MonoBehaviour {
         string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 
         //BannerViewの作成
-        BannerView bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
+        bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
 
         // 広告リクエストを作成
         AdRequest request = new AdRequest.Builder().Build();

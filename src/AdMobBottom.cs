@@ -11,13 +11,18 @@ public class AdMobBottom : MonoBehaviour {
 		RequestBanner();
 	}
 
+	void OnDestroy()
+	{
+		if (bannerView != null) bannerView.Destroy();
+	}
+
 	//Banner表示の命令
 	private void RequestBanner()
 	{
 		string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 
 		//BannerViewの作成
-		BannerView bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
+		bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
 
 		// 広告リクエストを作成
 		AdRequest request = new AdRequest.Builder().Build();

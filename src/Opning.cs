@@ -48,7 +48,7 @@ public class Opning : MonoBehaviour
         Title.SetActive(false);
         Skip.SetActive(true);
         // Iti runs 1.5 seconds later; the Skip button stays live while the chain runs, and
-        // skipping does not cancel the pending Invokes.
+        // skipping cancels the pending Invokes.
         Invoke("Iti",1.5f);
         // Requires an AudioSource on this same GameObject, as does every PlayOneShot call below.
         GetComponent<AudioSource>().PlayOneShot(se);
@@ -152,9 +152,9 @@ public class Opning : MonoBehaviour
         SKukuri.SetActive(false);
         UDKukuri.SetActive(false);
         Skip.SetActive(false);
-        // Hides OpniGam entirely, but Invokes already scheduled still fire and keep activating
-        // scene objects.
+        // Hides OpniGam entirely and cancels the Invokes already scheduled.
         OpniGam.SetActive(false);
+        CancelInvoke();
     }
     public void PushButtonContinue()
     {

@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads SDK: a banner request is reported; no ad is fetched or shown.
+// Stand-in for the Google Mobile Ads SDK: a banner request or destroy is reported; no ad is fetched or shown.
 using System;
 using UnityEngine;
 
@@ -35,6 +35,8 @@ namespace GoogleMobileAds.Api
         }
 
         public void LoadAd(AdRequest request) => Engine.Report("banner requested: " + size + " at " + position);
+
+        public void Destroy() => Engine.Report("banner destroyed: " + size + " at " + position);
     }
 
     public class AdFailedToLoadEventArgs : EventArgs

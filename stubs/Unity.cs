@@ -61,6 +61,8 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public void Invoke(string methodName, float time) => Engine.Invoke(this, methodName, time);
+
+        public void CancelInvoke() => Engine.CancelInvoke(this);
     }
 
     public class Transform : Component
@@ -178,6 +180,8 @@ namespace UnityEngine
             else
                 invokes.Add(new Pending { due = time + delay, script = script, method = method });
         }
+
+        internal static void CancelInvoke(MonoBehaviour script) => invokes.RemoveAll(pending => pending.script == script);
 
         public static void Frame()
         {

@@ -1,4 +1,5 @@
 using System.Reflection;
+using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.UI;
 using Xunit;
@@ -38,5 +39,14 @@ public class SoundAndAdTests : Game
     {
         Assert.Contains("banner requested: SmartBanner at Top", lines);
         Assert.Contains("banner requested: SmartBanner at Bottom", lines);
+    }
+
+    [Fact]
+    public void BannersAreDestroyedWithTheirObjects()
+    {
+        // As Unity does for each object of a scene that is unloaded.
+        Engine.Send(scene.Script<AdMob>(), "OnDestroy");
+        Engine.Send(scene.Script<AdMobBottom>(), "OnDestroy");
+        Assert.Equal(new[] { "banner destroyed: SmartBanner at Top", "banner destroyed: SmartBanner at Bottom" }, Engine.Flush());
     }
 }
