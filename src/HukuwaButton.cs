@@ -79,8 +79,8 @@ public class HukuwaButton : MonoBehaviour {
 	void ChangeButtonColor(int buttonNo){
 		// Example: 5 becomes 6 and wraps to 1, so the sprite index stays within 0 to 5.
 		buttonColor[buttonNo]++;
-		if(buttonColor[buttonNo] >5){
-			buttonColor[buttonNo] = 1;
+		if(buttonColor[buttonNo] >Color_M){
+			buttonColor[buttonNo] = Color_C;
 		}
 
 		// buttonPicture needs six sprites; index 0 is never chosen here.

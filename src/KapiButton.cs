@@ -28,10 +28,10 @@ public class KapiButton : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        buttonColor[0] = 0;
-        buttonColor[1] = 0;
-        buttonColor[2] = 0;
-        buttonColor[3] = 0;    
+        buttonColor[0] = Color_O;
+        buttonColor[1] = Color_O;
+        buttonColor[2] = Color_O;
+        buttonColor[3] = Color_O;    
     }
 
     public void PushButtonLamp1(){
@@ -57,14 +57,14 @@ public class KapiButton : MonoBehaviour {
     /// </summary>
     private void ChangeButtonColor(int buttonNo){
         buttonColor[buttonNo]++;
-        if(buttonColor[buttonNo] > 2){
-            buttonColor[buttonNo] = 0;
+        if(buttonColor[buttonNo] > Color_Th){
+            buttonColor[buttonNo] = Color_O;
         }
         
         buttonLamp[buttonNo].GetComponent<Image>().sprite = buttonPicture[buttonColor[buttonNo]];
         
         // Tested on every press, so it fires each time this combination is reached.
-        if(buttonColor[0] == 0 && buttonColor[1] == 2 && buttonColor[2] == 0 && buttonColor[3] == 1){
+        if(buttonColor[0] == Color_O && buttonColor[1] == Color_Th && buttonColor[2] == Color_O && buttonColor[3] == Color_T){
           EsaOpen.SetActive(true);
           SBoxH.SetActive(false);
           SBoxE.SetActive(false);

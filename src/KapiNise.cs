@@ -25,10 +25,10 @@ public class KapiNise : MonoBehaviour {
     // Use this for initialization
     void Start ()
     {
-        buttonColor[0] = 0;
-        buttonColor[1] = 0;
-        buttonColor[2] = 0;
-        buttonColor[3] = 0;    
+        buttonColor[0] = Color_O;
+        buttonColor[1] = Color_O;
+        buttonColor[2] = Color_O;
+        buttonColor[3] = Color_O;    
     }
 
     public void PushButtonLamp1(){
@@ -53,13 +53,13 @@ public class KapiNise : MonoBehaviour {
     /// </summary>
     private void ChangeButtonColor(int buttonNo){
         buttonColor[buttonNo]++;
-        if(buttonColor[buttonNo] > 2){
-            buttonColor[buttonNo] = 0;
+        if(buttonColor[buttonNo] > Color_Th){
+            buttonColor[buttonNo] = Color_O;
         }
         
         buttonLamp[buttonNo].GetComponent<Image>().sprite = buttonPicture[buttonColor[buttonNo]];
         
-        if(buttonColor[0] == 0 && buttonColor[1] == 2 && buttonColor[2] == 0 && buttonColor[3] == 1){
+        if(buttonColor[0] == Color_O && buttonColor[1] == Color_Th && buttonColor[2] == Color_O && buttonColor[3] == Color_T){
           Debug.Log("true");
         
         }

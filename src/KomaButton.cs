@@ -29,10 +29,10 @@ public class KomaButton : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        buttonColor[0] = 0;
-        buttonColor[1] = 0;
-        buttonColor[2] = 0;
-        buttonColor[3] = 0;    
+        buttonColor[0] = Color_G;
+        buttonColor[1] = Color_G;
+        buttonColor[2] = Color_G;
+        buttonColor[3] = Color_G;    
     }
 
     public void PushButtonLamp1(){
@@ -58,13 +58,13 @@ public class KomaButton : MonoBehaviour {
     /// </summary>
     private void ChangeButtonColor(int buttonNo){
             buttonColor[buttonNo]++;
-        if(buttonColor[buttonNo] > 3){
-            buttonColor[buttonNo] = 0;
+        if(buttonColor[buttonNo] > Color_B){
+            buttonColor[buttonNo] = Color_G;
         }
         
         buttonLamp[buttonNo].GetComponent<Image>().sprite = buttonPicture[buttonColor[buttonNo]];
         
-        if(buttonColor[0] == 0 && buttonColor[1] == 3 && buttonColor[2] == 2 && buttonColor[3] == 1){
+        if(buttonColor[0] == Color_G && buttonColor[1] == Color_B && buttonColor[2] == Color_R && buttonColor[3] == Color_GB){
           MatchOpen.SetActive(true);
           KomaH.SetActive(false);
           KomaE.SetActive(false);

@@ -33,9 +33,9 @@ public class OsetiButton : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		buttonColor[0] = 0;
-		buttonColor[1] = 0;
-		buttonColor[2] = 0;
+		buttonColor[0] = Color_0;
+		buttonColor[1] = Color_0;
+		buttonColor[2] = Color_0;
 	}
 
 
@@ -64,9 +64,9 @@ public class OsetiButton : MonoBehaviour {
 		
 		// Wraps 6 back to 1, skipping 0, so a button needs six presses to return to the same
 		// picture.
-		if(buttonColor[buttonNo] > 6)
+		if(buttonColor[buttonNo] > Color_Kuro)
 		{
-			buttonColor[buttonNo] = 1;
+			buttonColor[buttonNo] = Color_N;
 		}
 		
 		//ボタンのスプライト付け替え
@@ -75,7 +75,7 @@ public class OsetiButton : MonoBehaviour {
 		
 		// Checked after every press, so revisiting the combination replays the opening sound and
 		// reactivation.
-		if(buttonColor[0] == 5 && buttonColor[1] == 4 && buttonColor[2] == 2)
+		if(buttonColor[0] == Color_Ebi && buttonColor[1] == Color_Kazu && buttonColor[2] == Color_Kama)
 		{
 			OsetiOpen.SetActive(true);
 			OsetiH.SetActive(false);

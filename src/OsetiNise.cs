@@ -25,9 +25,9 @@ public class OsetiNise : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		buttonColor[0] = 0;
-		buttonColor[1] = 0;
-		buttonColor[2] = 0;
+		buttonColor[0] = Color_0;
+		buttonColor[1] = Color_0;
+		buttonColor[2] = Color_0;
 	}
 
 
@@ -55,9 +55,9 @@ public class OsetiNise : MonoBehaviour {
 		buttonColor[buttonNo]++;
 		
 		// Wraps 6 back to 1, never back to 0.
-		if(buttonColor[buttonNo] > 6)
+		if(buttonColor[buttonNo] > Color_Kuro)
 		{
-			buttonColor[buttonNo] = 1;
+			buttonColor[buttonNo] = Color_N;
 		}
 		
 		//ボタンのスプライト付け替え
@@ -65,7 +65,7 @@ public class OsetiNise : MonoBehaviour {
 		
 		
 		// Matching 5, 4, 2 only logs; nothing opens.
-		if(buttonColor[0] == 5 && buttonColor[1] == 4 && buttonColor[2] == 2)
+		if(buttonColor[0] == Color_Ebi && buttonColor[1] == Color_Kazu && buttonColor[2] == Color_Kama)
 		{
 			Debug.Log("true");
 		}
